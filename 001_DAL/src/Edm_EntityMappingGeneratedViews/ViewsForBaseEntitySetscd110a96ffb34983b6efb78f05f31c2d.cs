@@ -1,0 +1,70 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+
+    /// <summary>
+    /// Precompiled mapping views read from an embedded resource, so the context can skip building
+    /// views at startup.
+    /// </summary>
+    public sealed class ViewsForBaseEntitySetscd110a96ffb34983b6efb78f05f31c2d : System.Data.Entity.Infrastructure.MappingViews.DbMappingViewCache
+    {
+        /// <summary>
+        /// Entity Framework compares this hash with the current model's mapping and rejects the
+        /// cache if they differ, so regenerate it after any model change.
+        /// </summary>
+        public override string MappingHashValue
+        {
+            get
+            {
+                return "5ec7135c37c900ddce24439120423e0948edc38fe20449e52e05758fcfc73ec1";
+            }
+        }
+
+        private static System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView> extentViews = null;
+        private static readonly object lockObject = new object();
+
+        public override System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView(System.Data.Entity.Core.Metadata.Edm.EntitySetBase extent)
+        {
+            // Double-checked lock: the outer test skips locking once loaded, the inner one stops a
+            // second thread loading the views again.
+            if (extentViews == null)
+            {
+                lock (lockObject)
+                {
+                    if (extentViews == null)
+                    {
+                        LoadViews();
+                    }
+                }
+            }
+            System.Data.Entity.Infrastructure.MappingViews.DbMappingView result;
+            // An unknown extent leaves result null; Entity Framework then builds that view itself.
+            extentViews.TryGetValue(GetExtentFullName(extent), out result);
+            return result;
+        }
+    
+        private static void LoadViews()
+        {
+            // The field is assigned before it is filled, so another thread passing the outer null
+            // check can read a partly filled dictionary.
+            extentViews = new System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView>();
+
+            using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DAL.SalesMainDBEntities.Views.xml"))
+            using (var reader = System.Xml.XmlReader.Create(stream))
+            {
+                while (reader.ReadToFollowing("view"))
+                {
+                    // A duplicate extent name in the resource makes Add throw and stops loading.
+                    extentViews.Add(reader["extent"], new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(reader.ReadElementContentAsString()));
+                }
+            }
+        }
+    
+        /// <summary>
+        /// Keys have the form "Container.Set", matching the extent attribute in the resource.
+        /// </summary>
+        private static string GetExtentFullName(System.Data.Entity.Core.Metadata.Edm.EntitySetBase entitySet)
+        {
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}.{1}", entitySet.EntityContainer.Name, entitySet.Name);
+        }
+    }
+}
