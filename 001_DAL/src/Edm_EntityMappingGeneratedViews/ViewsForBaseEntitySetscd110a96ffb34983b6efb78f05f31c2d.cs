@@ -1,3 +1,5 @@
+[assembly: System.Data.Entity.Infrastructure.MappingViews.DbMappingViewCacheType(typeof(DAL.SalesMainDBEntities), typeof(Edm_EntityMappingGeneratedViews.ViewsForBaseEntitySetscd110a96ffb34983b6efb78f05f31c2d))]
+
 namespace Edm_EntityMappingGeneratedViews
 {
 
@@ -15,7 +17,7 @@ namespace Edm_EntityMappingGeneratedViews
         {
             get
             {
-                return "5ec7135c37c900ddce24439120423e0948edc38fe20449e52e05758fcfc73ec1";
+                return "02d880326872aed0f60b155dbb9118d96a28547ace9398e9bcac73e460a01384";
             }
         }
 
@@ -44,9 +46,9 @@ namespace Edm_EntityMappingGeneratedViews
     
         private static void LoadViews()
         {
-            // The field is assigned before it is filled, so another thread passing the outer null
-            // check can read a partly filled dictionary.
-            extentViews = new System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView>();
+            // The field is assigned only once it is filled, so another thread passing the outer null
+            // check never reads a partly filled dictionary.
+            var views = new System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView>();
 
             using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DAL.SalesMainDBEntities.Views.xml"))
             using (var reader = System.Xml.XmlReader.Create(stream))
@@ -54,9 +56,10 @@ namespace Edm_EntityMappingGeneratedViews
                 while (reader.ReadToFollowing("view"))
                 {
                     // A duplicate extent name in the resource makes Add throw and stops loading.
-                    extentViews.Add(reader["extent"], new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(reader.ReadElementContentAsString()));
+                    views.Add(reader["extent"], new System.Data.Entity.Infrastructure.MappingViews.DbMappingView(reader.ReadElementContentAsString()));
                 }
             }
+            extentViews = views;
         }
     
         /// <summary>
