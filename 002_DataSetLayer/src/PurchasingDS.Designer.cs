@@ -1,9 +1,315 @@
 namespace DataSetLayer {
     public partial class PurchasingDS : global::System.Data.DataSet {
+        
+        private AddPermissionDataTable tableAddPermission;
+        
+        private AddPermission_ItemsDataTable tableAddPermission_Items;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public PurchasingDS() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public AddPermissionDataTable AddPermission {
+            get {
+                return this.tableAddPermission;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public AddPermission_ItemsDataTable AddPermission_Items {
+            get {
+                return this.tableAddPermission_Items;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            PurchasingDS cln = ((PurchasingDS)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.tableAddPermission = ((AddPermissionDataTable)(base.Tables["AddPermission"]));
+            this.tableAddPermission_Items = ((AddPermission_ItemsDataTable)(base.Tables["AddPermission_Items"]));
+            if ((this.tableAddPermission_Items != null)) {
+                this.tableAddPermission_Items.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "PurchasingDS";
+            this.tableAddPermission = new AddPermissionDataTable();
+            base.Tables.Add(this.tableAddPermission);
+            this.tableAddPermission_Items = new AddPermission_ItemsDataTable();
+            base.Tables.Add(this.tableAddPermission_Items);
+            base.Relations.Add(new global::System.Data.DataRelation("FK_AddPermission_Items_AddPermission", new global::System.Data.DataColumn[] {
+                        this.tableAddPermission.Columns["Code"]}, new global::System.Data.DataColumn[] {
+                        this.tableAddPermission_Items.Columns["AddPermission_Code"]}, true));
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void AddPermission_ItemsRowChangeEventHandler(object sender, AddPermission_ItemsRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class AddPermissionDataTable : global::System.Data.TypedTableBase<AddPermissionRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AddPermissionDataTable() {
+                this.TableName = "AddPermission";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                base.Columns.Add(new global::System.Data.DataColumn("TransFair", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Ne_Cust_Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Store_Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Users_Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("PaperBills_Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AddPermissionNum", typeof(long), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Add_Date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("totalAfetrDiscount", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TotalBefortax", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ExtraExpenses", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total_Price", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Discount", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Paid", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Remained", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("MoneyOut_Num", typeof(long), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Rest", typeof(byte), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Tax", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Day_N", typeof(long), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Time1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Payment_Method", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Branch_Id", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("IsDeleted", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("GlTrans_Code", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TotalEqual", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("CurrencyCode", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("CurrencyEqual", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TransFormToInvoice", typeof(bool), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("TransFormedToInvoiceCode", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Notes", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SupBillCode", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns["Code"].AllowDBNull = false;
+                base.Columns["Code"].Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AddPermissionRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(AddPermissionRow);
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class AddPermission_ItemsDataTable : global::System.Data.TypedTableBase<AddPermission_ItemsRow> {
+            
+            private global::System.Data.DataColumn columnId;
+            
+            private global::System.Data.DataColumn columnBar_Code;
+            
+            private global::System.Data.DataColumn columnSerial_Num;
+            
+            private global::System.Data.DataColumn columnItem_Code;
+            
+            private global::System.Data.DataColumn columnItem_Name;
+            
+            private global::System.Data.DataColumn columnAddPermissionNum;
+            
+            private global::System.Data.DataColumn columnAdd_Date;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnExpired_Date;
+            
+            private global::System.Data.DataColumn columnCategory1;
+            
+            private global::System.Data.DataColumn columnCategory2;
+            
+            private global::System.Data.DataColumn columnCategory3;
+            
+            private global::System.Data.DataColumn columnBuy_Price;
+            
+            private global::System.Data.DataColumn columnSale_Price;
+            
+            private global::System.Data.DataColumn columnDiscount_Percent;
+            
+            private global::System.Data.DataColumn columnDiscount;
+            
+            private global::System.Data.DataColumn columnTotal_Discount;
+            
+            private global::System.Data.DataColumn columnQuantity;
+            
+            private global::System.Data.DataColumn columnQuantityM;
+            
+            private global::System.Data.DataColumn columnSold_Q;
+            
+            private global::System.Data.DataColumn columnTotal_Price;
+            
+            private global::System.Data.DataColumn columnSelected_F;
+            
+            private global::System.Data.DataColumn columnStore_Type;
+            
+            private global::System.Data.DataColumn columnStore_Name;
+            
+            private global::System.Data.DataColumn columnLocation_IN;
+            
+            private global::System.Data.DataColumn columnSave_F;
+            
+            private global::System.Data.DataColumn columnIsDeleted;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnAddPermission_Code;
+            
+            private global::System.Data.DataColumn columnTransFair;
+            
+            private global::System.Data.DataColumn columnAdd_Unit_Details_Code;
+            
+            private global::System.Data.DataColumn columnUnit_N;
+            
+            private global::System.Data.DataColumn columnUsers_Code;
+            
+            private global::System.Data.DataColumn columnFItemD_Code;
+            
+            private global::System.Data.DataColumn columnFItemD_Type1_Code;
+            
+            private global::System.Data.DataColumn columnStore_Code;
+            
+            private global::System.Data.DataColumn columnselected;
+            
+            private global::System.Data.DataColumn columnNe_Cust_Code;
+            
+            private global::System.Data.DataColumn columnCName;
+            
+            private global::System.Data.DataColumn columnFoundInFitemD;
+            
+            private global::System.Data.DataColumn columnItemTaxValue;
+            
+            private global::System.Data.DataColumn columnItemTaxPercent;
+            
+            private global::System.Data.DataColumn columnPurcahseExpenseValue;
+            
+            private global::System.Data.DataColumn columnPurcahseDiscountValue;
+            
+            private global::System.Data.DataColumn columnFirstUnitQuantity;
+            
+            private global::System.Data.DataColumn columnSecandUnitQuantity;
+            
+            private global::System.Data.DataColumn columnThirdUnitQuantity;
+            
+            private global::System.Data.DataColumn columnSecandUnitVector;
+            
+            private global::System.Data.DataColumn columnThirdUnitVector;
+            
+            private global::System.Data.DataColumn columnDeletedItem;
+            
+            private global::System.Data.DataColumn columnAllowQuantity;
+            
+            private global::System.Data.DataColumn columnGetFromAddCode;
+            
+            private global::System.Data.DataColumn columnPurchaseCostPerItem;
+            
+            private static global::System.DateTime columnExpired_Date_defaultValue = new global::System.DateTime(1, 1, 1, 0, 0, 0);
+            
+            private AddPermission_ItemsRowChangeEventHandler dh;
+            
+            private AddPermission_ItemsRowChangeEventHandler di;
+            
+            private AddPermission_ItemsRowChangeEventHandler dj;
+            
+            private AddPermission_ItemsRowChangeEventHandler dk;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AddPermission_ItemsDataTable() {
+                this.TableName = "AddPermission_Items";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanging {
+                add {
+                    AddPermission_ItemsRowChangeEventHandler current = dh;
+                    AddPermission_ItemsRowChangeEventHandler previous;
+                    do {
+                        previous = current;
+                        AddPermission_ItemsRowChangeEventHandler combined;
+                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange(ref dh, combined, previous);
+                    }
+                    while ((object)current != (object)previous);
+                }
+                remove {
+                    AddPermission_ItemsRowChangeEventHandler current = dh;
+                    AddPermission_ItemsRowChangeEventHandler previous;
+                    do {
+                        previous = current;
+                        AddPermission_ItemsRowChangeEventHandler combined;
+                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange(ref dh, combined, previous);
+                    }
+                    while ((object)current != (object)previous);
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanged {
+                add {
+                    AddPermission_ItemsRowChangeEventHandler current = di;
+                    AddPermission_ItemsRowChangeEventHandler previous;
+                    do {
+                        previous = current;
+                        AddPermission_ItemsRowChangeEventHandler combined;
+                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange(ref di, combined, previous);
+                    }
+                    while ((object)current != (object)previous);
+                }
+                remove {
+                    AddPermission_ItemsRowChangeEventHandler current = di;
+                    AddPermission_ItemsRowChangeEventHandler previous;
+                    do {
+                        previous = current;
+                        AddPermission_ItemsRowChangeEventHandler combined;
+                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
+                        current = global::System.Threading.Interlocked.CompareExchange(ref di, combined, previous);
+                    }
+                    while ((object)current != (object)previous);
+                }
+            }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowDeleting {
@@ -425,6 +731,64 @@ namespace DataSetLayer {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveAddPermission_ItemsRow(AddPermission_ItemsRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AddPermissionRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal AddPermissionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class AddPermission_ItemsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal AddPermission_ItemsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class AddPermission_ItemsRowChangeEvent : global::System.EventArgs {
+            
+            private AddPermission_ItemsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AddPermission_ItemsRowChangeEvent(AddPermission_ItemsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public AddPermission_ItemsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
