@@ -5,7 +5,6 @@
 // <entityFramework codeConfigurationType="SqlServerStandIn.Configuration, SqlServerStandIn">.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Common;
@@ -68,12 +67,11 @@ namespace SqlServerStandIn
             var insert = tree as DbInsertCommandTree;
             var update = tree as DbUpdateCommandTree;
             var clauses = insert != null ? insert.SetClauses : update != null ? update.SetClauses : null;
-            if (clauses == null || !clauses.OfType<DbSetClause>().Any(c => IsTime(c.Value)))
+            if (clauses == null || !clauses.Cast<DbSetClause>().Any(c => IsTime(c.Value)))
                 return tree;
-            var set = new ReadOnlyCollection<DbModificationClause>(clauses.OfType<DbSetClause>()
-                .Select(c => (DbModificationClause)(IsTime(c.Value)
-                    ? DbExpressionBuilder.SetClause(c.Property, DbExpression.FromString(((DbConstantExpression)c.Value).Value.ToString()))
-                    : c)).ToList());
+            var set = clauses.Cast<DbSetClause>()
+                .Select(c => IsTime(c.Value) ? DbExpressionBuilder.SetClause(c.Property, DbExpression.FromString(((DbConstantExpression)c.Value).Value.ToString())) : c)
+                .ToList<DbModificationClause>().AsReadOnly();
             if (insert != null)
                 return new DbInsertCommandTree(tree.MetadataWorkspace, tree.DataSpace, insert.Target, set, insert.Returning);
             return new DbUpdateCommandTree(tree.MetadataWorkspace, tree.DataSpace, update.Target, update.Predicate, set, update.Returning);
@@ -173,10 +171,10 @@ namespace SqlServerStandIn
         }
 
         public void NonQueryExecuting(DbCommand command, DbCommandInterceptionContext<int> interceptionContext) { Prepare(command); }
-        public void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<System.Data.Common.DbDataReader> interceptionContext) { Prepare(command); }
+        public void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext) { Prepare(command); }
         public void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext) { Prepare(command); }
         public void NonQueryExecuted(DbCommand command, DbCommandInterceptionContext<int> interceptionContext) { }
-        public void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<System.Data.Common.DbDataReader> interceptionContext) { }
+        public void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext) { }
         public void ScalarExecuted(DbCommand command, DbCommandInterceptionContext<object> interceptionContext) { }
     }
 }
