@@ -21,7 +21,7 @@ namespace Edm_EntityMappingGeneratedViews
             }
         }
 
-        private static System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView> extentViews = null;
+        private static volatile System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView> extentViews = null;
         private static readonly object lockObject = new object();
 
         public override System.Data.Entity.Infrastructure.MappingViews.DbMappingView GetView(System.Data.Entity.Core.Metadata.Edm.EntitySetBase extent)
@@ -46,8 +46,8 @@ namespace Edm_EntityMappingGeneratedViews
     
         private static void LoadViews()
         {
-            // The field is assigned only once it is filled, so another thread passing the outer null
-            // check never reads a partly filled dictionary.
+            // The volatile field is assigned only once it is filled, so another thread passing the outer
+            // null check never reads a partly filled dictionary.
             var views = new System.Collections.Generic.Dictionary<string, System.Data.Entity.Infrastructure.MappingViews.DbMappingView>();
 
             using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DAL.SalesMainDBEntities.Views.xml"))
