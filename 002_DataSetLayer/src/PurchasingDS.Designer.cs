@@ -242,14 +242,6 @@ namespace DataSetLayer {
             
             private static global::System.DateTime columnExpired_Date_defaultValue = new global::System.DateTime(1, 1, 1, 0, 0, 0);
             
-            private AddPermission_ItemsRowChangeEventHandler dh;
-            
-            private AddPermission_ItemsRowChangeEventHandler di;
-            
-            private AddPermission_ItemsRowChangeEventHandler dj;
-            
-            private AddPermission_ItemsRowChangeEventHandler dk;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public AddPermission_ItemsDataTable() {
@@ -260,108 +252,16 @@ namespace DataSetLayer {
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanging {
-                add {
-                    AddPermission_ItemsRowChangeEventHandler current = dh;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dh, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-                remove {
-                    AddPermission_ItemsRowChangeEventHandler current = dh;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dh, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-            }
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanging;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanged {
-                add {
-                    AddPermission_ItemsRowChangeEventHandler current = di;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref di, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-                remove {
-                    AddPermission_ItemsRowChangeEventHandler current = di;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref di, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-            }
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowChanged;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowDeleting {
-                add {
-                    AddPermission_ItemsRowChangeEventHandler current = dj;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dj, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-                remove {
-                    AddPermission_ItemsRowChangeEventHandler current = dj;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dj, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-            }
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowDeleting;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowDeleted {
-                add {
-                    AddPermission_ItemsRowChangeEventHandler current = dk;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Combine(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dk, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-                remove {
-                    AddPermission_ItemsRowChangeEventHandler current = dk;
-                    AddPermission_ItemsRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        AddPermission_ItemsRowChangeEventHandler combined;
-                        combined = ((AddPermission_ItemsRowChangeEventHandler)(global::System.Delegate.Remove(previous, value)));
-                        current = global::System.Threading.Interlocked.CompareExchange(ref dk, combined, previous);
-                    }
-                    while ((object)current != (object)previous);
-                }
-            }
+            public event AddPermission_ItemsRowChangeEventHandler AddPermission_ItemsRowDeleted;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -695,8 +595,8 @@ namespace DataSetLayer {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.di != null)) {
-                    this.di(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
+                if ((this.AddPermission_ItemsRowChanged != null)) {
+                    this.AddPermission_ItemsRowChanged(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -704,8 +604,8 @@ namespace DataSetLayer {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dh != null)) {
-                    this.dh(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
+                if ((this.AddPermission_ItemsRowChanging != null)) {
+                    this.AddPermission_ItemsRowChanging(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -713,8 +613,8 @@ namespace DataSetLayer {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dk != null)) {
-                    this.dk(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
+                if ((this.AddPermission_ItemsRowDeleted != null)) {
+                    this.AddPermission_ItemsRowDeleted(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -722,8 +622,8 @@ namespace DataSetLayer {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dj != null)) {
-                    this.dj(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
+                if ((this.AddPermission_ItemsRowDeleting != null)) {
+                    this.AddPermission_ItemsRowDeleting(this, new AddPermission_ItemsRowChangeEvent(((AddPermission_ItemsRow)(e.Row)), e.Action));
                 }
             }
             
