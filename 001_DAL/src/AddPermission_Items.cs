@@ -19,7 +19,7 @@ namespace DAL
          /// <summary>
          /// Backing field for Expired_Date, starting at DateTime.MinValue.
          /// </summary>
-         private DateTime mydefdate = new DateTime(1, 1, 1, 0, 0, 0);
+         private DateTime mydefdate = DateTime.MinValue;
          [Key]
          public String Code { get; set; }
          public bool? TransFair { set; get; }

@@ -100,6 +100,6 @@ namespace DAL
         long mySelect = 0;
         long AddedProductedItemOrderDefault = 0;
 
-        DateTime mydefdate = new DateTime(0001,01,01,0,0,0);
+        DateTime mydefdate = DateTime.MinValue;
     }
 }

@@ -33,9 +33,9 @@ namespace DAL
         public bool? TransFair { get; set; }
         public long? AddedProductedItemOrder { get; set; }
         /// <summary>
-        /// DateTime(1,1,1) equals DateTime.MinValue and stands in for "no expiry date".
+        /// DateTime.MinValue stands in for "no expiry date".
         /// </summary>
-        DateTime mydefdate = new DateTime(1,1,1,0,0,0);
+        DateTime mydefdate = DateTime.MinValue;
         /// <summary>
         /// Assigning null keeps the previous value instead of clearing it, so the getter never
         /// returns null; a new instance reads back 0001-01-01.

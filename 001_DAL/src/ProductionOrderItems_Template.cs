@@ -29,9 +29,9 @@ namespace DAL
         public Nullable<Int64> AddedProductedItemOrder { get; set; }
 
         /// <summary>
-        /// Backing field starts at 1/1/0001 midnight, which equals DateTime.MinValue.
+        /// Backing field starts at DateTime.MinValue, 1/1/0001 midnight.
         /// </summary>
-        DateTime mydefdate = new DateTime(1, 1, 1, 0, 0, 0);
+        DateTime mydefdate = DateTime.MinValue;
         /// <summary>
         /// The getter never returns null; a null assignment keeps the previous date, so once set, a
         /// date cannot be cleared through this property.

@@ -240,7 +240,7 @@ namespace DataSetLayer {
             
             private global::System.Data.DataColumn columnPurchaseCostPerItem;
             
-            private static global::System.DateTime columnExpired_Date_defaultValue = new global::System.DateTime(1, 1, 1, 0, 0, 0);
+            private static global::System.DateTime columnExpired_Date_defaultValue = global::System.DateTime.MinValue;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
