@@ -46,8 +46,6 @@ namespace DAL
             {
                 if (value.HasValue)
                     mydefdate = value.Value;
-                else
-                    mydefdate = mydefdate;
             }
         }
     }
