@@ -75,7 +75,7 @@ namespace DAL
             set
             {
                 // A null assignment is stored as 0, so the getter never returns null.
-                AddedProductedItemOrderDefault = ((value == null) ? 0 : value).Value;
+                AddedProductedItemOrderDefault = value ?? 0;
             }
         }
         public DateTime? Expired_Date
